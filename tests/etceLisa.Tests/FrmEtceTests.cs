@@ -173,8 +173,11 @@ namespace etceLisa.Tests
             Check(form, "radioAltitude2");
             Check(form, "radioCCD16803ME");
             Check(form, "radioMoon7");
+            Get<TextBox>(form, "txtExposition").Text = "x"; // not a number: keeps its saved value, the rest is saved
+            var exposure = etce.Properties.Settings.Default.Exposure;
             form.Close();
             etce.Properties.Settings.Default.Reload();
+            Assert.Equal(exposure, etce.Properties.Settings.Default.Exposure);
             Assert.Equal(11.5, etce.Properties.Settings.Default.Magnitude);
             Assert.Equal(3, etce.Properties.Settings.Default.NbShot);
             Assert.Equal(4, etce.Properties.Settings.Default.TypeSpectral);

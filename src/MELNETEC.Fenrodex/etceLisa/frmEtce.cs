@@ -50,14 +50,16 @@ namespace etce
         private void frmEtce_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Save setting
-            etce.Properties.Settings.Default.Magnitude = Double.Parse(txtMagnitude.Text);
-            etce.Properties.Settings.Default.Exposure = Double.Parse(txtExposition.Text);
-            etce.Properties.Settings.Default.NbShot = int.Parse(txtShotNumber.Text);
-            etce.Properties.Settings.Default.Seeing = Double.Parse(txtSeeing.Text);
-            etce.Properties.Settings.Default.Zenith = Double.Parse(txtZenith.Text);
-            etce.Properties.Settings.Default.Diametre = Double.Parse(txtDiametre.Text);
-            etce.Properties.Settings.Default.FD = Double.Parse(txtFD.Text);
-            etce.Properties.Settings.Default.Slit = Double.Parse(txtSlit.Text);
+            double value;
+            int shots;
+            if (Double.TryParse(txtMagnitude.Text, out value)) etce.Properties.Settings.Default.Magnitude = value;
+            if (Double.TryParse(txtExposition.Text, out value)) etce.Properties.Settings.Default.Exposure = value;
+            if (int.TryParse(txtShotNumber.Text, out shots)) etce.Properties.Settings.Default.NbShot = shots;
+            if (Double.TryParse(txtSeeing.Text, out value)) etce.Properties.Settings.Default.Seeing = value;
+            if (Double.TryParse(txtZenith.Text, out value)) etce.Properties.Settings.Default.Zenith = value;
+            if (Double.TryParse(txtDiametre.Text, out value)) etce.Properties.Settings.Default.Diametre = value;
+            if (Double.TryParse(txtFD.Text, out value)) etce.Properties.Settings.Default.FD = value;
+            if (Double.TryParse(txtSlit.Text, out value)) etce.Properties.Settings.Default.Slit = value;
             if (radioAltitude1.Checked) etce.Properties.Settings.Default.Altitude = 0;
             else etce.Properties.Settings.Default.Altitude = 1;
             if (radioCCDICX285.Checked) etce.Properties.Settings.Default.CCD = 0;
