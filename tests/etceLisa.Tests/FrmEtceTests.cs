@@ -130,7 +130,6 @@ namespace etceLisa.Tests
             Get<TextBox>(form, "txtMagnitude").Text = "abc";
             Assert.Equal(new[] { "Etce", "Incorrect magnitude value" }, Click(form, "btnCalcul"));
             AssertNoResults(form);
-            Get<TextBox>(form, "txtMagnitude").Text = "8";
             form.Close();
         }
 
@@ -159,7 +158,6 @@ namespace etceLisa.Tests
             Assert.Equal("", box[0]);
             Assert.StartsWith("Error : System.FormatException", box[1]);
             AssertNoResults(form);
-            Get<TextBox>(form, "txtExposition").Text = "300";
             form.Close();
         }
 
