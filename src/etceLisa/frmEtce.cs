@@ -146,7 +146,7 @@ namespace etce
                 double slit = double.Parse(txtSlit.Text);
                 double gr = 10000 * double.Parse(txtFD.Text) * double.Parse(txtDiametre.Text);
 
-                theta = (180.0 / 3.141592653589793) * slit / gr * 3600;
+                theta = (180.0 / Math.PI) * slit / gr * 3600;
 
                 double F = errf(0.8326 * theta / fSeeing);
 
@@ -191,7 +191,7 @@ namespace etce
                 }
 
                 // Calcul de l'airmass
-                double airmass = 1 / (Math.Cos(zenith * 3.141592653589793 / 180.0) + 0.025 * Math.Pow(2.71828, -11 * Math.Cos(zenith * 3.141592653589793/180.0)));
+                double airmass = 1 / (Math.Cos(zenith * Math.PI / 180.0) + 0.025 * Math.Pow(2.71828, -11 * Math.Cos(zenith * Math.PI/180.0)));
 
                 //
                 // Parametres du CCD 
@@ -407,10 +407,10 @@ namespace etce
 
                     for (int j = 0; j < 5; j++)
                     {
-                        beta_m[j] = Math.Asin(fcam * coll * LambdaEffectivenessWl[j] / 1.0E+7 - Math.Sin(aoi * 3.141592653589793 / 180.0)) * 180.0 / 3.141592653589793;
-                        pixscale[j] = 1.0E+7 * pixelsize / 1000.0 * Math.Cos(beta_m[j] * 3.141592653589793 / 180.0) / fcam / coll / d_ccd;
+                        beta_m[j] = Math.Asin(fcam * coll * LambdaEffectivenessWl[j] / 1.0E+7 - Math.Sin(aoi * Math.PI / 180.0)) * 180.0 / Math.PI;
+                        pixscale[j] = 1.0E+7 * pixelsize / 1000.0 * Math.Cos(beta_m[j] * Math.PI / 180.0) / fcam / coll / d_ccd;
 
-                        double alpha = Math.Cos(aoi * 3.141592653589793 / 180.0) / Math.Cos(beta_m[j] * 3.141592653589793 / 180.0);
+                        double alpha = Math.Cos(aoi * Math.PI / 180.0) / Math.Cos(beta_m[j] * Math.PI / 180.0);
 
                         double cross_spec_aperref = alpha * slit * d_ccd / fcol;
                         quad_term[j] = Math.Sqrt((cross_spec_aperref * cross_spec_aperref) + (slit_width * slit_width));
@@ -436,10 +436,10 @@ namespace etce
 
                     for (int j = 0; j < 5; j++)
                     {
-                        beta_m[j] = Math.Asin(fcam * coll * LambdaEffectivenessWl[j] / 1.0E+7 - Math.Sin(aoi * 3.141592653589793 / 180.0)) * 180.0 / 3.141592653589793;
-                        pixscale[j] = 1.0E+7 * pixelsize / 1000.0 * Math.Cos(beta_m[j] * 3.141592653589793 / 180.0) / fcam / coll / d_ccd;
+                        beta_m[j] = Math.Asin(fcam * coll * LambdaEffectivenessWl[j] / 1.0E+7 - Math.Sin(aoi * Math.PI / 180.0)) * 180.0 / Math.PI;
+                        pixscale[j] = 1.0E+7 * pixelsize / 1000.0 * Math.Cos(beta_m[j] * Math.PI / 180.0) / fcam / coll / d_ccd;
 
-                        double alpha = Math.Cos(aoi * 3.141592653589793 / 180.0) / Math.Cos(beta_m[j] * 3.141592653589793 / 180.0);
+                        double alpha = Math.Cos(aoi * Math.PI / 180.0) / Math.Cos(beta_m[j] * Math.PI / 180.0);
 
                         double cross_spec_aperref = alpha * slit * d_ccd / fcol;
                         quad_term[j] = Math.Sqrt(cross_spec_aperref * cross_spec_aperref + slit_width * slit_width);
