@@ -201,7 +201,7 @@ namespace etce
                 double[] QE = new double[5];
 
                 // Taille des pixels, gain, bruit de lecture et courant d'obscurité
-                double pixelsize = 0, RON = 0, FWC = 0, DK = 0;
+                double pixelsize = 0, gain = 0, readNoise = 0, DK = 0;
 
                 if (radioCCD1603ME.Checked)
                 {
@@ -211,8 +211,8 @@ namespace etce
                     QE[3] = 0.75;
                     QE[4] = 0.52;
                     pixelsize = 9.0;
-                    RON = 1.534;
-                    FWC = 15.9;
+                    gain = 1.534;
+                    readNoise = 15.9;
                     DK = 0.042;
                 }
                 else if (radioCCD402ME.Checked)
@@ -223,8 +223,8 @@ namespace etce
                     QE[3] = 0.75;
                     QE[4] = 0.52;
                     pixelsize = 9.0;
-                    RON = 1.127;
-                    FWC = 16.74;
+                    gain = 1.127;
+                    readNoise = 16.74;
                     DK = 0.0625;
                 }
                 else if (radioQSI520.Checked)
@@ -235,8 +235,8 @@ namespace etce
                     QE[3] = 0.31;
                     QE[4] = 0.14;
                     pixelsize = 7.4;
-                    RON = 0.706;
-                    FWC = 6.9;
+                    gain = 0.706;
+                    readNoise = 6.9;
                     DK = 0.016;
                 }
                 else if (radioCCD16803ME.Checked)
@@ -247,8 +247,8 @@ namespace etce
                     QE[3] = 0.48;
                     QE[4] = 0.31;
                     pixelsize = 9.0;
-                    RON = 1.25;
-                    FWC = 17.72;
+                    gain = 1.25;
+                    readNoise = 17.72;
                     DK = 0.1591;
                 }
                 else if (radioCCD3200ME.Checked)
@@ -259,8 +259,8 @@ namespace etce
                     QE[3] = 0.79;
                     QE[4] = 0.50;
                     pixelsize = 6.8;
-                    RON = 1.36;
-                    FWC = 11.5;
+                    gain = 1.36;
+                    readNoise = 11.5;
                     DK = 0.002;
                 }
                 else if (radioCCD8300.Checked)
@@ -271,8 +271,8 @@ namespace etce
                     QE[3] = 0.46;
                     QE[4] = 0.28;
                     pixelsize = 5.4;
-                    RON = 0.487;
-                    FWC = 9.57;
+                    gain = 0.487;
+                    readNoise = 9.57;
                     DK = 0.005;
                 }
                 else if (radioSXVR_H9.Checked)
@@ -283,8 +283,8 @@ namespace etce
                     QE[3] = 0.42;
                     QE[4] = 0.22;
                     pixelsize = 6.45;
-                    RON = 0.36;
-                    FWC = 8.6;
+                    gain = 0.36;
+                    readNoise = 8.6;
                     DK = 0.0002;
                 }
                 else if (radioCCDICX285.Checked)
@@ -295,8 +295,8 @@ namespace etce
                     QE[3] = 0.42;
                     QE[4] = 0.22;
                     pixelsize = 6.45;
-                    RON = 0.255;
-                    FWC = 4.2;
+                    gain = 0.255;
+                    readNoise = 4.2;
                     DK = 0.0002;
                 }
 
@@ -481,7 +481,7 @@ namespace etce
                     En[p] = sysEff * F * transmissionT[p] * throughput[p] * gg[p];
                     Mag2[p] = sysEff * transmissionT[p] * throughput[p] * gg[p];
                     expcts[p] = En_v * En[p] * pixscale[p];
-                    phcts[p] = expcts[p] / RON;
+                    phcts[p] = expcts[p] / gain;
                 }
 
                 //
@@ -495,7 +495,7 @@ namespace etce
                 int shots = int.Parse(txtShotNumber.Text);
                 for (int p = 0; p < 5; p++)
                 {
-                    rescts[p] = Math.Sqrt(expcts[p] + binning * en2[p] + binning * DK * time + (double)binning * shots * FWC * FWC);
+                    rescts[p] = Math.Sqrt(expcts[p] + binning * en2[p] + binning * DK * time + (double)binning * shots * readNoise * readNoise);
                     snpixv[p] = expcts[p] / rescts[p];
                 }
 
