@@ -392,7 +392,7 @@ namespace etce
                 double fcol = 0, d_ccd = 0;
                 double[] beta_m = new double[5];
                 double[] pixscale = new double[5];
-                double[] FractSlitLoss = new double[5];
+                double[] resolution = new double[5];
                 double[] quad_term = new double[5];
                 int binning = 0;
 
@@ -420,7 +420,7 @@ namespace etce
                             quad_term[j] = (2.0 * pixelsize);
                         }
 
-                        FractSlitLoss[j] = LambdaEffectivenessWl[j] / ((pixscale[j] / pixelsize) * quad_term[j]);
+                        resolution[j] = LambdaEffectivenessWl[j] / ((pixscale[j] / pixelsize) * quad_term[j]);
                     }
                     binning = 6;
                 }       // slit parameters      
@@ -448,7 +448,7 @@ namespace etce
                         {
                             quad_term[j] = 2.0 * pixelsize;
                         }
-                        FractSlitLoss[j] = LambdaEffectivenessWl[j] / (pixscale[j] / pixelsize * quad_term[j]);
+                        resolution[j] = LambdaEffectivenessWl[j] / (pixscale[j] / pixelsize * quad_term[j]);
                     }
                     binning = 16;
                 }	// slit parameters
@@ -464,8 +464,8 @@ namespace etce
                 double[] En = new double[5];
                 double[] Mag2 = new double[5];
                 double[] expcts = new double[5];
-                double[] phcts = new double[5];
                 double[] adus = new double[5];
+                double[] totalThroughput = new double[5];
                 double[] snpixv = new double[5];
                 double[] snpixw = new double[5];
                 double[] rescts = new double[5];
@@ -481,7 +481,7 @@ namespace etce
                     En[p] = sysEff * F * transmissionT[p] * throughput[p] * gg[p];
                     Mag2[p] = sysEff * transmissionT[p] * throughput[p] * gg[p];
                     expcts[p] = En_v * En[p] * pixscale[p];
-                    phcts[p] = expcts[p] / gain;
+                    adus[p] = expcts[p] / gain;
                 }
 
                 //
@@ -505,7 +505,7 @@ namespace etce
 
                 for (int p = 0; p < 5; p++)
                 {
-                    adus[p] = 100.0 * En[p];
+                    totalThroughput[p] = 100.0 * En[p];
                 }
 
                 //
@@ -517,11 +517,11 @@ namespace etce
                 txt_E_V.Text = expcts[2].ToString("#");
                 txt_E_R.Text = expcts[3].ToString("#");
                 txt_E_I.Text = expcts[4].ToString("#");
-                txt_ADU_U.Text = phcts[0].ToString("#");
-                txt_ADU_B.Text = phcts[1].ToString("#");
-                txt_ADU_V.Text = phcts[2].ToString("#");
-                txt_ADU_R.Text = phcts[3].ToString("#");
-                txt_ADU_I.Text = phcts[4].ToString("#");
+                txt_ADU_U.Text = adus[0].ToString("#");
+                txt_ADU_B.Text = adus[1].ToString("#");
+                txt_ADU_V.Text = adus[2].ToString("#");
+                txt_ADU_R.Text = adus[3].ToString("#");
+                txt_ADU_I.Text = adus[4].ToString("#");
                 //
                 // S/N
                 //
@@ -541,19 +541,19 @@ namespace etce
                 //
                 // THROUGHPUT
                 //
-                txt_RD_U.Text = adus[0].ToString("#.0");
-                txt_RD_B.Text = adus[1].ToString("#.0");
-                txt_RD_V.Text = adus[2].ToString("#.0");
-                txt_RD_R.Text = adus[3].ToString("#.0");
-                txt_RD_I.Text = adus[4].ToString("#.0");
+                txt_RD_U.Text = totalThroughput[0].ToString("#.0");
+                txt_RD_B.Text = totalThroughput[1].ToString("#.0");
+                txt_RD_V.Text = totalThroughput[2].ToString("#.0");
+                txt_RD_R.Text = totalThroughput[3].ToString("#.0");
+                txt_RD_I.Text = totalThroughput[4].ToString("#.0");
                 //
                 // Resolution and seeing
                 //
-                txt_RESO_U.Text = FractSlitLoss[0].ToString("#");
-                txt_RESO_B.Text = FractSlitLoss[1].ToString("#");
-                txt_RESO_V.Text = FractSlitLoss[2].ToString("#");
-                txt_RESO_R.Text = FractSlitLoss[3].ToString("#");
-                txt_RESO_I.Text = FractSlitLoss[4].ToString("#");
+                txt_RESO_U.Text = resolution[0].ToString("#");
+                txt_RESO_B.Text = resolution[1].ToString("#");
+                txt_RESO_V.Text = resolution[2].ToString("#");
+                txt_RESO_R.Text = resolution[3].ToString("#");
+                txt_RESO_I.Text = resolution[4].ToString("#");
                 txt_AngDiameter.Text = theta.ToString("#.0");
                 diao = 100 * (1.0 - F);
                 txt_SlitLoss.Text = diao.ToString("#.0");
