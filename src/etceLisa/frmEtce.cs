@@ -103,16 +103,16 @@ namespace etce
                 double[] DiffMag_UB = new double[7] { -1.2, -0.5, 0.1, 0.0, 0.2, 1.1, 1.3 };
 
                 // Differences B,V
-                double[] DiffMag_VR = new double[7] { -0.3, -0.15, 0.2, 0.5, 0.7, 1.2, 1.7 };
+                double[] DiffMag_BV = new double[7] { -0.3, -0.15, 0.2, 0.5, 0.7, 1.2, 1.7 };
 
                 // Differences V,I
-                double[] DiffMag_RI = new double[7] { -0.15, -0.1, 0.15, 0.5, 0.76, 1.2, 3.0 };
+                double[] DiffMag_VI = new double[7] { -0.15, -0.1, 0.15, 0.5, 0.76, 1.2, 3.0 };
 
                 // Differences R,I
-                double[] rminusV = new double[7] { -0.1, -0.06, 0.08, 0.25, 0.36, 0.7, 1.8 };
+                double[] DiffMag_RI = new double[7] { -0.1, -0.06, 0.08, 0.25, 0.36, 0.7, 1.8 };
 
                 // [0]=U , [1]=B , [2]=V , [3]=R , [4]=I
-                double[] fMagV = new double[5];
+                double[] fMag = new double[5];
 
                 //
                 // Test et affectation de la magnitude de l'objet
@@ -126,11 +126,11 @@ namespace etce
                 }
                 // Search DiffMag from spectralType
                 int spectralType = comboSpectralType.SelectedIndex;
-                fMagV[2] = MagV;
-                fMagV[1] = MagV + DiffMag_VR[spectralType];
-                fMagV[0] = fMagV[1] + DiffMag_UB[spectralType];
-                fMagV[4] = fMagV[2] - DiffMag_RI[spectralType];
-                fMagV[3] = fMagV[4] + rminusV[spectralType];
+                fMag[2] = MagV;
+                fMag[1] = MagV + DiffMag_BV[spectralType];
+                fMag[0] = fMag[1] + DiffMag_UB[spectralType];
+                fMag[4] = fMag[2] - DiffMag_VI[spectralType];
+                fMag[3] = fMag[4] + DiffMag_RI[spectralType];
 
                 // Test et affectation du Seeing
                 double fSeeing;
@@ -475,7 +475,7 @@ namespace etce
                 //
                 for (int p = 0; p < 5; p++)
                 {
-                    double MagT = fMagV[p] + airmass * ExAtm[p];
+                    double MagT = fMag[p] + airmass * ExAtm[p];
                     double En_v = Math.Exp(-0.92104 * MagT) * ZeroMagFlux[p];
                     En_v = En_v * double.Parse(txtExposition.Text) * surface;
                     En[p] = sysEff * F * transmissionT[p] * throughput[p] * gg[p];
