@@ -95,7 +95,7 @@ namespace etce
                 //
                 int i = 0;                       // Numéro du spectrographe
                 // Lambdaeff en Angtroms
-                double[] LambdaEffectivenessWl = new double[5] { 3600, 4400, 5500, 6400, 7900 };
+                double[] LambdaEff = new double[5] { 3600, 4400, 5500, 6400, 7900 };
                 //
                 // Objet 
                 //
@@ -407,7 +407,7 @@ namespace etce
 
                     for (int j = 0; j < 5; j++)
                     {
-                        beta_m[j] = Math.Asin(fcam * coll * LambdaEffectivenessWl[j] / 1.0E+7 - Math.Sin(aoi * Math.PI / 180.0)) * 180.0 / Math.PI;
+                        beta_m[j] = Math.Asin(fcam * coll * LambdaEff[j] / 1.0E+7 - Math.Sin(aoi * Math.PI / 180.0)) * 180.0 / Math.PI;
                         pixscale[j] = 1.0E+7 * pixelsize / 1000.0 * Math.Cos(beta_m[j] * Math.PI / 180.0) / fcam / coll / d_ccd;
 
                         double alpha = Math.Cos(aoi * Math.PI / 180.0) / Math.Cos(beta_m[j] * Math.PI / 180.0);
@@ -420,7 +420,7 @@ namespace etce
                             quad_term[j] = (2.0 * pixelsize);
                         }
 
-                        resolution[j] = LambdaEffectivenessWl[j] / ((pixscale[j] / pixelsize) * quad_term[j]);
+                        resolution[j] = LambdaEff[j] / ((pixscale[j] / pixelsize) * quad_term[j]);
                     }
                     binning = 6;
                 }       // slit parameters      
@@ -436,7 +436,7 @@ namespace etce
 
                     for (int j = 0; j < 5; j++)
                     {
-                        beta_m[j] = Math.Asin(fcam * coll * LambdaEffectivenessWl[j] / 1.0E+7 - Math.Sin(aoi * Math.PI / 180.0)) * 180.0 / Math.PI;
+                        beta_m[j] = Math.Asin(fcam * coll * LambdaEff[j] / 1.0E+7 - Math.Sin(aoi * Math.PI / 180.0)) * 180.0 / Math.PI;
                         pixscale[j] = 1.0E+7 * pixelsize / 1000.0 * Math.Cos(beta_m[j] * Math.PI / 180.0) / fcam / coll / d_ccd;
 
                         double alpha = Math.Cos(aoi * Math.PI / 180.0) / Math.Cos(beta_m[j] * Math.PI / 180.0);
@@ -448,7 +448,7 @@ namespace etce
                         {
                             quad_term[j] = 2.0 * pixelsize;
                         }
-                        resolution[j] = LambdaEffectivenessWl[j] / (pixscale[j] / pixelsize * quad_term[j]);
+                        resolution[j] = LambdaEff[j] / (pixscale[j] / pixelsize * quad_term[j]);
                     }
                     binning = 16;
                 }	// slit parameters
