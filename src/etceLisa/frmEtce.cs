@@ -85,7 +85,7 @@ namespace etce
         // Clic sur le bouton Calculer
         private void btnCalcul_Click(object sender, EventArgs e)
         {
-            Boolean error;
+            Boolean valid;
             try
             {
                 //
@@ -118,8 +118,8 @@ namespace etce
                 // Test et affectation de la magnitude de l'objet
                 //
                 double MagV;
-                error = Double.TryParse(txtMagnitude.Text, out MagV);
-                if (!error)
+                valid = Double.TryParse(txtMagnitude.Text, out MagV);
+                if (!valid)
                 {
                     MessageBox.Show("Incorrect magnitude value", "Etce", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -134,8 +134,8 @@ namespace etce
 
                 // Test et affectation du Seeing
                 double fSeeing;
-                error = Double.TryParse(txtSeeing.Text, out fSeeing);
-                if (!error)
+                valid = Double.TryParse(txtSeeing.Text, out fSeeing);
+                if (!valid)
                 {
                     MessageBox.Show("Incorrect seeing value", "Etce", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -183,8 +183,8 @@ namespace etce
 
                 // Test et affectation de l'angle zenithal
                 double zenith;
-                error = Double.TryParse(txtZenith.Text, out zenith);
-                if (!error)
+                valid = Double.TryParse(txtZenith.Text, out zenith);
+                if (!valid)
                 {
                     MessageBox.Show("Incorrect zenithal angle value", "Etce", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -325,8 +325,8 @@ namespace etce
 
                 // Diametre du télescope
                 double bsol;
-                error = Double.TryParse(txtDiametre.Text, out bsol);
-                if (!error)
+                valid = Double.TryParse(txtDiametre.Text, out bsol);
+                if (!valid)
                 {
                     MessageBox.Show("Incorrect telescopre diameter value", "Etce", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
