@@ -142,11 +142,11 @@ namespace etce
                 }
 
                 // Calcul Slit Losses
-                double theta, diao;
+                double theta, slitLoss;
                 double slit = double.Parse(txtSlit.Text);
-                double gr = 10000 * double.Parse(txtFD.Text) * double.Parse(txtDiametre.Text);
+                double focalLength = 10000 * double.Parse(txtFD.Text) * double.Parse(txtDiametre.Text);
 
-                theta = (180.0 / Math.PI) * slit / gr * 3600;
+                theta = (180.0 / Math.PI) * slit / focalLength * 3600;
 
                 double F = errf(0.8326 * theta / fSeeing);
 
@@ -324,8 +324,8 @@ namespace etce
 
 
                 // Diametre du télescope
-                double bsol;
-                valid = Double.TryParse(txtDiametre.Text, out bsol);
+                double diameter;
+                valid = Double.TryParse(txtDiametre.Text, out diameter);
                 if (!valid)
                 {
                     MessageBox.Show("Incorrect telescopre diameter value", "Etce", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -333,7 +333,7 @@ namespace etce
                 }
 
                 // Surface du telescope (en cm2)
-                double surface = Math.PI * bsol * bsol / 4;
+                double surface = Math.PI * diameter * diameter / 4;
 
                 // Transmission du télescope
                 double[] transmissionT = new double[5];
@@ -555,8 +555,8 @@ namespace etce
                 txt_RESO_R.Text = resolution[3].ToString("#");
                 txt_RESO_I.Text = resolution[4].ToString("#");
                 txt_AngDiameter.Text = theta.ToString("#.0");
-                diao = 100 * (1.0 - F);
-                txt_SlitLoss.Text = diao.ToString("#.0");
+                slitLoss = 100 * (1.0 - F);
+                txt_SlitLoss.Text = slitLoss.ToString("#.0");
             }
             catch (Exception E)
             {
