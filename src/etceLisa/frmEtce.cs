@@ -356,9 +356,9 @@ namespace etce
                 }
 
                 // Efficacité du détecteur
-                double[] gg = new double[5];
+                double[] effDet = new double[5];
                 for (int j = 0; j < 5; j++)
-                    gg[j] = Math.Pow(tautrait[j], 2) * QE[j];
+                    effDet[j] = Math.Pow(tautrait[j], 2) * QE[j];
 
                 // Flux à magnitude 0 : U,B,V,R,I
                 double[] ZeroMagFlux = new double[5] { 760, 1460, 1000, 710, 480 };
@@ -462,7 +462,7 @@ namespace etce
                 // Variables temporaires 
                 //
                 double[] En = new double[5];
-                double[] Mag2 = new double[5];
+                double[] effSky = new double[5];
                 double[] expcts = new double[5];
                 double[] adus = new double[5];
                 double[] totalThroughput = new double[5];
@@ -478,8 +478,8 @@ namespace etce
                     double MagT = fMag[p] + airmass * ExAtm[p];
                     double En_v = Math.Exp(-0.92104 * MagT) * ZeroMagFlux[p];
                     En_v = En_v * double.Parse(txtExposition.Text) * surface;
-                    En[p] = sysEff * F * transmissionT[p] * throughput[p] * gg[p];
-                    Mag2[p] = sysEff * transmissionT[p] * throughput[p] * gg[p];
+                    En[p] = sysEff * F * transmissionT[p] * throughput[p] * effDet[p];
+                    effSky[p] = sysEff * transmissionT[p] * throughput[p] * effDet[p];
                     expcts[p] = En_v * En[p] * pixscale[p];
                     adus[p] = expcts[p] / gain;
                 }
@@ -489,7 +489,7 @@ namespace etce
                 //
                 double[] en2 = new double[5];
                 for (int p = 0; p < 5; p++)
-                    en2[p] = 3.34E+8 * BG[p] * Math.Pow(10, (-0.4 * MagLune)) * Mag2[p] * pixscale[p] * pixelsize / 1000.0 * slit / 1000.0 * time * fcol / d_ccd / double.Parse(txtFD.Text) / double.Parse(txtFD.Text);
+                    en2[p] = 3.34E+8 * BG[p] * Math.Pow(10, (-0.4 * MagLune)) * effSky[p] * pixscale[p] * pixelsize / 1000.0 * slit / 1000.0 * time * fcol / d_ccd / double.Parse(txtFD.Text) / double.Parse(txtFD.Text);
 
                 // Computation of S/N per pixel (signal, sky, dark current and read noise)
                 int shots = int.Parse(txtShotNumber.Text);
