@@ -398,8 +398,8 @@ namespace etce
 
                 if (i == 0)
                 {  // Shelyak 200
-                    double coll = 300.00;
-                    double fcam = 1.0;
+                    double grooves = 300.00;
+                    double order = 1.0;
                     fcol = 136.0;
                     d_ccd = 82.0;
                     double aoi = 24.1;   // angle of incidence (Littrow)
@@ -407,8 +407,8 @@ namespace etce
 
                     for (int j = 0; j < 5; j++)
                     {
-                        beta_m[j] = Math.Asin(fcam * coll * LambdaEff[j] / 1.0E+7 - Math.Sin(aoi * Math.PI / 180.0)) * 180.0 / Math.PI;
-                        pixscale[j] = 1.0E+7 * pixelsize / 1000.0 * Math.Cos(beta_m[j] * Math.PI / 180.0) / fcam / coll / d_ccd;
+                        beta_m[j] = Math.Asin(order * grooves * LambdaEff[j] / 1.0E+7 - Math.Sin(aoi * Math.PI / 180.0)) * 180.0 / Math.PI;
+                        pixscale[j] = 1.0E+7 * pixelsize / 1000.0 * Math.Cos(beta_m[j] * Math.PI / 180.0) / order / grooves / d_ccd;
 
                         double alpha = Math.Cos(aoi * Math.PI / 180.0) / Math.Cos(beta_m[j] * Math.PI / 180.0);
 
@@ -426,8 +426,8 @@ namespace etce
                 }       // slit parameters      
                 else if (i == 1)
                 {
-                    double coll = 200.00;
-                    double fcam = 1.00;
+                    double grooves = 200.00;
+                    double order = 1.00;
                     fcol = 80.0;
                     d_ccd = 96.0;
                     double aoi = 49.46;   // angle of incidence (Littrow)
@@ -436,8 +436,8 @@ namespace etce
 
                     for (int j = 0; j < 5; j++)
                     {
-                        beta_m[j] = Math.Asin(fcam * coll * LambdaEff[j] / 1.0E+7 - Math.Sin(aoi * Math.PI / 180.0)) * 180.0 / Math.PI;
-                        pixscale[j] = 1.0E+7 * pixelsize / 1000.0 * Math.Cos(beta_m[j] * Math.PI / 180.0) / fcam / coll / d_ccd;
+                        beta_m[j] = Math.Asin(order * grooves * LambdaEff[j] / 1.0E+7 - Math.Sin(aoi * Math.PI / 180.0)) * 180.0 / Math.PI;
+                        pixscale[j] = 1.0E+7 * pixelsize / 1000.0 * Math.Cos(beta_m[j] * Math.PI / 180.0) / order / grooves / d_ccd;
 
                         double alpha = Math.Cos(aoi * Math.PI / 180.0) / Math.Cos(beta_m[j] * Math.PI / 180.0);
 
