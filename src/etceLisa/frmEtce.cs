@@ -570,12 +570,12 @@ namespace etce
         {
             double y = Math.Abs(x);
             double t = 1.0 / (1.0 + 0.5 * y);
-            double cache = t * Math.Exp(
+            double erfc = t * Math.Exp(
                 (-y) * y - 1.26551223 + t*(1.00002368+t*(0.37409196+t*(0.09678418+t*(-0.18628806+t*(0.27886807+t*(-1.13520398+t*(1.48851587+t*(-0.82215223+t*0.17087277)))))))));
             if (x >= 0.0)
-                return 1 - cache;
+                return 1 - erfc;
             else
-                return cache - 1;
+                return erfc - 1;
         }
 
     }
