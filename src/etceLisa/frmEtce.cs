@@ -495,7 +495,7 @@ namespace etce
                 int shots = int.Parse(txtShotNumber.Text);
                 for (int p = 0; p < 5; p++)
                 {
-                    rescts[p] = Math.Sqrt(expcts[p] + binning * en2[p] + binning * DK * time + (double)binning * shots * readNoise * readNoise);
+                    rescts[p] = Math.Sqrt(expcts[p] + binning * en2[p] + binning * DK * time + binning * shots * readNoise * readNoise);
                     snpixv[p] = expcts[p] / rescts[p];
                 }
 
