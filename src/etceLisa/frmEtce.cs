@@ -461,7 +461,7 @@ namespace etce
                 //
                 // Variables temporaires 
                 //
-                double[] En = new double[5];
+                double[] effStar = new double[5];
                 double[] effSky = new double[5];
                 double[] expcts = new double[5];
                 double[] adus = new double[5];
@@ -478,9 +478,9 @@ namespace etce
                     double MagT = fMag[p] + airmass * ExAtm[p];
                     double En_v = Math.Exp(-0.92104 * MagT) * ZeroMagFlux[p];
                     En_v = En_v * double.Parse(txtExposition.Text) * surface;
-                    En[p] = sysEff * F * transmissionT[p] * throughput[p] * effDet[p];
+                    effStar[p] = sysEff * F * transmissionT[p] * throughput[p] * effDet[p];
                     effSky[p] = sysEff * transmissionT[p] * throughput[p] * effDet[p];
-                    expcts[p] = En_v * En[p] * pixscale[p];
+                    expcts[p] = En_v * effStar[p] * pixscale[p];
                     adus[p] = expcts[p] / gain;
                 }
 
@@ -505,7 +505,7 @@ namespace etce
 
                 for (int p = 0; p < 5; p++)
                 {
-                    totalThroughput[p] = 100.0 * En[p];
+                    totalThroughput[p] = 100.0 * effStar[p];
                 }
 
                 //
